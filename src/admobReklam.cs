@@ -3,6 +3,7 @@ using System.Collections;
 
 public class admobReklam : MonoBehaviour {
 
+	bool adStarted;
 	// Use this for initialization
 	void Start () {
 	
@@ -44,6 +45,8 @@ public class admobReklam : MonoBehaviour {
 	/// this keeps polling for as long as the object exists.
 	/// </summary>
 	IEnumerator ReklamGetir() {
+	if(adStarted) yield break;
+	adStarted = true;
 	
 	
 	bool wait = true;

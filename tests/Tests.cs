@@ -29,7 +29,7 @@ public class Tests
         var output = Play("menu");
         Assert.Contains("AdMob banner SmartBannerLandscape at TopLeft YOUR_BANNER_AD_UNIT_ID", output);
         Assert.Contains("AdMob interstitial loaded YOUR_INTERSTITIAL_AD_UNIT_ID", output);
-        Assert.Contains("AdMob interstitial shown", output);
+        Assert.Equal(2, output.Split("AdMob interstitial shown").Length);
     }
 
     [Fact]
